@@ -1,0 +1,5 @@
+using UnityEngine;
+
+GameObject game = new GameObject();
+game.AddComponent<BillingManager>();
+game.AddComponent<GameServicesManager>();

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class PlayServiceStartConnect : MonoBehaviour
+{
+	void Start()
+	{
+		Singletone<GooglePlayConnection>.instance.connect();
+	}
+}
